@@ -1,0 +1,11 @@
+// The game's stand-in: the engine's log, written to the console.
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            System.Console.WriteLine(message);
+        }
+    }
+}
