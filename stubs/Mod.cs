@@ -10,18 +10,16 @@ public interface IModApi
 }
 
 /// <summary>
-/// A loaded mod: its folder, whose Config files are read when it is loaded.
+/// A loaded mod, whose Config files are read when it is loaded.
 /// </summary>
 public class Mod
 {
-    public string Path { get; private set; }
-
     /// <summary>
     /// Loads the mod in the given folder, reading its Config/Localization.txt if it has one.
     /// </summary>
     public static Mod Load(string path)
     {
-        Localization.Load(System.IO.Path.Combine(path, "Config", "Localization.txt"));
-        return new Mod { Path = path };
+        Localization.Load(Path.Combine(path, "Config", "Localization.txt"));
+        return new Mod();
     }
 }
