@@ -90,15 +90,15 @@ namespace DorsaRio
                             // The held amount here comes from the player inventory, not from
                             // ___currentCount as in the other cases. Text and colours can
                             // therefore disagree if the two counts differ.
-                            int useperhave = __instance.xui.PlayerInventory.GetItemCount(__instance.Ingredient.itemValue);
+                            int haveCount = __instance.xui.PlayerInventory.GetItemCount(__instance.Ingredient.itemValue);
 
-                            int useperneed = __instance.Ingredient.count * __instance.Owner.Count;
+                            int needCount = __instance.Ingredient.count * __instance.Owner.Count;
 
-                            string part1 = string.Format(Localization.Get("xuiYouNeed"), useperneed.ToString());
+                            string part1 = string.Format(Localization.Get("xuiYouNeed"), needCount.ToString());
 
                             // The separator is part of the format string, so the "have" text
                             // always follows the "need" text after a comma.
-                            string part2 = string.Format(", " + Localization.Get("xuiYouHave"), useperhave.ToString());
+                            string part2 = string.Format(", " + Localization.Get("xuiYouHave"), haveCount.ToString());
 
                             // The leading newline puts the text on its own line below the
                             // ingredient name.
@@ -212,10 +212,10 @@ namespace DorsaRio
                             }
                             else
                             {
-                                string name = YourEndGlobalSettings.GetTrackerCount(___currentCount, __instance.Ingredient.count, __instance.Owner.Count);
+                                string batchCount = YourEndGlobalSettings.GetTrackerCount(___currentCount, __instance.Ingredient.count, __instance.Owner.Count);
                                 // Same count as onlyrecipecount, but wrapped in the xuiReachfor
                                 // text on a new line for the hover display.
-                                outputstring = "\n" + string.Format(Localization.Get("xuiReachfor"), name);
+                                outputstring = "\n" + string.Format(Localization.Get("xuiReachfor"), batchCount);
                             }
                         }
                         else
